@@ -48,9 +48,8 @@ namespace GeneXus.Programs {
                n315FEQRImageName = BC000129_n315FEQRImageName[0];
                // The file type and file name of each blob attribute are filled from the stored
                // name and type columns, not read from the blob itself. The QR image gets its type
-               // from FEQRImageName and its name from FEQRImageType, a crossed pairing that is
-               // kept as written.
-               A314FEQRImage_Filetype = A315FEQRImageName;
+               // from FEQRImageType and its name from FEQRImageName.
+               A314FEQRImage_Filename = A315FEQRImageName;
                A422FEPDFType = BC000129_A422FEPDFType[0];
                n422FEPDFType = BC000129_n422FEPDFType[0];
                // As with the QR image, the PDF file type comes from FEPDFType and the file name
@@ -58,7 +57,7 @@ namespace GeneXus.Programs {
                A420FEPDF_Filetype = A422FEPDFType;
                A316FEQRImageType = BC000129_A316FEQRImageType[0];
                n316FEQRImageType = BC000129_n316FEQRImageType[0];
-               A314FEQRImage_Filename = A316FEQRImageType;
+               A314FEQRImage_Filetype = A316FEQRImageType;
                A421FEPDFName = BC000129_A421FEPDFName[0];
                n421FEPDFName = BC000129_n421FEPDFName[0];
                A420FEPDF_Filename = A421FEPDFName;
